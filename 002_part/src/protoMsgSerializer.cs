@@ -1,0 +1,881 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class protoMsgSerializer:TypeModel
+{
+  /// <summary>
+  /// Writes only fields holding non-default values, in field-number order, then any kept unknown
+  /// fields.
+  /// </summary>
+  static void Write(MultiplayerMessage.GCMultiBattleReadyResult inst, ProtoWriter writer)
+  {
+    // Only the exact type is written. A subclass would carry fields this method does not know, so
+    // it is rejected rather than written partly.
+    if (inst.GetType() != typeof(MultiplayerMessage.GCMultiBattleReadyResult))
+      TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCMultiBattleReadyResult), inst.GetType());
+    int num1 = inst.result;
+    // Zero is the default and is not written; the reader leaves result at its default when field 1
+    // is absent, so the value still round-trips.
+    if (num1 != 0)
+    {
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(num1, writer);
+    }
+    long num2 = inst.playerId;
+    // A playerId of 0 is left out, and a reader with no field 2 keeps playerId at 0.
+    if (num2 != 0)
+    {
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+      ProtoWriter.WriteInt64(num2, writer);
+    }
+    int num3 = inst.type;
+    if (num3 != 0)
+    {
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(num3, writer);
+    }
+    // Unknown fields kept from an earlier read go after the known ones, so one message read and
+    // written again keeps data this code does not model.
+    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+  }
+
+  /// <summary>
+  /// Read fills the given instance when one is passed in, so fields missing from the data keep
+  /// their current values; with null it creates the instance lazily.
+  /// </summary>
+  static MultiplayerMessage.GCMultiBattleReadyResult Read(
+    MultiplayerMessage.GCMultiBattleReadyResult instance,
+    ProtoReader reader)
+  {
+    int fieldNumber;
+    // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop. Fields
+    // may arrive in any order, and a repeated scalar overwrites the earlier value.
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+    {
+      if (fieldNumber != 1)
+      {
+        if (fieldNumber != 2)
+        {
+          if (fieldNumber != 3)
+          {
+            // Any field number other than 1 to 3 is kept as extension data so it can be written
+            // back out unchanged.
+            if (instance == null)
+            {
+              MultiplayerMessage.GCMultiBattleReadyResult o = new MultiplayerMessage.GCMultiBattleReadyResult();
+              // NoteObject registers the new object with the reader before any field is stored in
+              // it, as protobuf-net expects for objects it creates during a read.
+              ProtoReader.NoteObject((object) o, reader);
+              instance = o;
+            }
+            // The unknown field's raw bytes are copied into the instance and are written again by
+            // AppendExtensionData on the next Write.
+            reader.AppendExtensionData((IExtensible) instance);
+          }
+          else
+          {
+            if (instance == null)
+            {
+              MultiplayerMessage.GCMultiBattleReadyResult o = new MultiplayerMessage.GCMultiBattleReadyResult();
+              ProtoReader.NoteObject((object) o, reader);
+              instance = o;
+            }
+            int num = reader.ReadInt32();
+            instance.type = num;
+          }
+        }
+        else
+        {
+          if (instance == null)
+          {
+            MultiplayerMessage.GCMultiBattleReadyResult o = new MultiplayerMessage.GCMultiBattleReadyResult();
+            ProtoReader.NoteObject((object) o, reader);
+            instance = o;
+          }
+          long num = reader.ReadInt64();
+          instance.playerId = num;
+        }
+      }
+      else
+      {
+        if (instance == null)
+        {
+          MultiplayerMessage.GCMultiBattleReadyResult o = new MultiplayerMessage.GCMultiBattleReadyResult();
+          ProtoReader.NoteObject((object) o, reader);
+          instance = o;
+        }
+        int num = reader.ReadInt32();
+        instance.result = num;
+      }
+    }
+    // An empty message has no fields, so the loop never runs; a fresh instance is returned so the
+    // caller never receives null.
+    if (instance == null)
+    {
+      MultiplayerMessage.GCMultiBattleReadyResult o = new MultiplayerMessage.GCMultiBattleReadyResult();
+      ProtoReader.NoteObject((object) o, reader);
+      instance = o;
+    }
+    return instance;
+  }
+
+  static void Write(MultiplayerMessage.GCPushAcceptMultiBattleInvite inst, ProtoWriter writer)
+  {
+    if (inst.GetType() != typeof(MultiplayerMessage.GCPushAcceptMultiBattleInvite))
+      TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushAcceptMultiBattleInvite), inst.GetType());
+    long playerId = inst.playerId;
+    if (playerId != 0L)
+    {
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteInt64(playerId, writer);
+    }
+    string playerName = inst.playerName;
+    // Null and the empty string are both left out, so each reads back as whatever the field holds
+    // by default, not as the value that was written.
+    if (playerName != null && playerName != "")
+    {
+      ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      ProtoWriter.WriteString(playerName, writer);
+    }
+    bool result = inst.result;
+    // Only true is written; false is the default and costs no bytes.
+    if (result)
+    {
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+      ProtoWriter.WriteBoolean(result, writer);
+    }
+    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+  }
+
+  static MultiplayerMessage.GCPushAcceptMultiBattleInvite Read(
+    MultiplayerMessage.GCPushAcceptMultiBattleInvite instance,
+    ProtoReader reader)
+  {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+    {
+      if (fieldNumber != 1)
+      {
+        if (fieldNumber != 2)
+        {
+          if (fieldNumber != 3)
+          {
+            if (instance == null)
+            {
+              MultiplayerMessage.GCPushAcceptMultiBattleInvite o = new MultiplayerMessage.GCPushAcceptMultiBattleInvite();
+              ProtoReader.NoteObject((object) o, reader);
+              instance = o;
+            }
+            reader.AppendExtensionData((IExtensible) instance);
+          }
+          else
+          {
+            if (instance == null)
+            {
+              MultiplayerMessage.GCPushAcceptMultiBattleInvite o = new MultiplayerMessage.GCPushAcceptMultiBattleInvite();
+              ProtoReader.NoteObject((object) o, reader);
+              instance = o;
+            }
+            bool flag = reader.ReadBoolean();
+            instance.result = flag;
+          }
+        }
+        else
+        {
+          if (instance == null)
+          {
+            MultiplayerMessage.GCPushAcceptMultiBattleInvite o = new MultiplayerMessage.GCPushAcceptMultiBattleInvite();
+            ProtoReader.NoteObject((object) o, reader);
+            instance = o;
+          }
+          string str = reader.ReadString();
+          // The null check keeps an existing name when the reader returns no string.
+          if (str != null)
+            instance.playerName = str;
+        }
+      }
+      else
+      {
+        if (instance == null)
+        {
+          MultiplayerMessage.GCPushAcceptMultiBattleInvite o = new MultiplayerMessage.GCPushAcceptMultiBattleInvite();
+          ProtoReader.NoteObject((object) o, reader);
+          instance = o;
+        }
+        long num = reader.ReadInt64();
+        instance.playerId = num;
+      }
+    }
+    if (instance == null)
+    {
+      MultiplayerMessage.GCPushAcceptMultiBattleInvite o = new MultiplayerMessage.GCPushAcceptMultiBattleInvite();
+      ProtoReader.NoteObject((object) o, reader);
+      instance = o;
+    }
+    return instance;
+  }
+
+  static void Write(MultiplayerMessage.GCPushBeRemoveFriend inst, ProtoWriter writer)
+  {
+    if (inst.GetType() != typeof(MultiplayerMessage.GCPushBeRemoveFriend))
+      TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushBeRemoveFriend), inst.GetType());
+    long playerId = inst.playerId;
+    if (playerId != 0L)
+    {
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteInt64(playerId, writer);
+    }
+    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+  }
+
+  static MultiplayerMessage.GCPushBeRemoveFriend Read(
+    MultiplayerMessage.GCPushBeRemoveFriend instance,
+    ProtoReader reader)
+  {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+    {
+      // This message defines only field 1; everything else is kept as extension data.
+      if (fieldNumber != 1)
+      {
+        if (instance == null)
+        {
+          MultiplayerMessage.GCPushBeRemoveFriend o = new MultiplayerMessage.GCPushBeRemoveFriend();
+          ProtoReader.NoteObject((object) o, reader);
+          instance = o;
+        }
+        reader.AppendExtensionData((IExtensible) instance);
+      }
+      else
+      {
+        if (instance == null)
+        {
+          MultiplayerMessage.GCPushBeRemoveFriend o = new MultiplayerMessage.GCPushBeRemoveFriend();
+          ProtoReader.NoteObject((object) o, reader);
+          instance = o;
+        }
+        long num = reader.ReadInt64();
+        instance.playerId = num;
+      }
+    }
+    if (instance == null)
+    {
+      MultiplayerMessage.GCPushBeRemoveFriend o = new MultiplayerMessage.GCPushBeRemoveFriend();
+      ProtoReader.NoteObject((object) o, reader);
+      instance = o;
+    }
+    return instance;
+  }
+
+  static void Write(MultiplayerMessage.GCPushChangeTeamType inst, ProtoWriter writer)
+  {
+    if (inst.GetType() != typeof(MultiplayerMessage.GCPushChangeTeamType))
+      TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushChangeTeamType), inst.GetType());
+    int num = inst.type;
+    // A type of 0 is left out and reads back as 0.
+    if (num != 0)
+    {
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(num, writer);
+    }
+    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+  }
+
+  static MultiplayerMessage.GCPushChangeTeamType Read(
+    MultiplayerMessage.GCPushChangeTeamType instance,
+    ProtoReader reader)
+  {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+    {
+      if (fieldNumber != 1)
+      {
+        if (instance == null)
+        {
+          MultiplayerMessage.GCPushChangeTeamType o = new MultiplayerMessage.GCPushChangeTeamType();
+          ProtoReader.NoteObject((object) o, reader);
+          instance = o;
+        }
+        reader.AppendExtensionData((IExtensible) instance);
+      }
+      else
+      {
+        if (instance == null)
+        {
+          MultiplayerMessage.GCPushChangeTeamType o = new MultiplayerMessage.GCPushChangeTeamType();
+          ProtoReader.NoteObject((object) o, reader);
+          instance = o;
+        }
+        int num = reader.ReadInt32();
+        instance.type = num;
+      }
+    }
+    if (instance == null)
+    {
+      MultiplayerMessage.GCPushChangeTeamType o = new MultiplayerMessage.GCPushChangeTeamType();
+      ProtoReader.NoteObject((object) o, reader);
+      instance = o;
+    }
+    return instance;
+  }
+
+  static void Write(MultiplayerMessage.GCPushFriendDetailedInfo inst, ProtoWriter writer)
+  {
+    if (inst.GetType() != typeof(MultiplayerMessage.GCPushFriendDetailedInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushFriendDetailedInfo), inst.GetType());
+    InnerMessage.FriendInfo friendInfo = inst.friendInfo;
+    // A null friendInfo writes no field 1; one that is present is written as a length-prefixed
+    // sub-message.
+    if (friendInfo != null)
+    {
+      ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+      // StartSubItem and EndSubItem must pair around the nested Write so the length prefix covers
+      // exactly the FriendInfo bytes.
+      SubItemToken token = ProtoWriter.StartSubItem((object) friendInfo, writer);
+      protoMsgSerializer.Write(friendInfo, writer);
+      ProtoWriter.EndSubItem(token, writer);
+    }
+    int chickenNum = inst.chickenNum;
+    if (chickenNum != 0)
+    {
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+      // The values are already int; the cast changes nothing on the wire.
+      ProtoWriter.WriteInt32((int) chickenNum, writer);
+    }
+    int battleNum = inst.battleNum;
+    if (battleNum != 0)
+    {
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+      ProtoWriter.WriteInt32((int) battleNum, writer);
+    }
+    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+  }
+
+  static MultiplayerMessage.GCPushFriendDetailedInfo Read(
+    MultiplayerMessage.GCPushFriendDetailedInfo instance,
+    ProtoReader reader)
+  {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+    {
+      if (fieldNumber != 1)
+      {
+        if (fieldNumber != 2)
+        {
+          if (fieldNumber != 3)
+          {
+            if (instance == null)
+            {
+              MultiplayerMessage.GCPushFriendDetailedInfo o = new MultiplayerMessage.GCPushFriendDetailedInfo();
+              ProtoReader.NoteObject((object) o, reader);
+              instance = o;
+            }
+            reader.AppendExtensionData((IExtensible) instance);
+          }
+          else
+          {
+            if (instance == null)
+            {
+              MultiplayerMessage.GCPushFriendDetailedInfo o = new MultiplayerMessage.GCPushFriendDetailedInfo();
+              ProtoReader.NoteObject((object) o, reader);
+              instance = o;
+            }
+            int num = reader.ReadInt32();
+            instance.battleNum = num;
+          }
+        }
+        else
+        {
+          if (instance == null)
+          {
+            MultiplayerMessage.GCPushFriendDetailedInfo o = new MultiplayerMessage.GCPushFriendDetailedInfo();
+            ProtoReader.NoteObject((object) o, reader);
+            instance = o;
+          }
+          int num = reader.ReadInt32();
+          instance.chickenNum = num;
+        }
+      }
+      else
+      {
+        if (instance == null)
+        {
+          MultiplayerMessage.GCPushFriendDetailedInfo o = new MultiplayerMessage.GCPushFriendDetailedInfo();
+          ProtoReader.NoteObject((object) o, reader);
+          instance = o;
+        }
+        // Passing the current friendInfo lets the reader merge this sub-message into an existing
+        // object, so a field 1 that appears twice combines into one value instead of the second
+        // replacing the first.
+        InnerMessage.FriendInfo friendInfo = instance.friendInfo;
+        // The token from StartSubItem marks where the length-prefixed FriendInfo ends; EndSubItem
+        // checks that the nested Read consumed exactly that many bytes.
+        SubItemToken token = ProtoReader.StartSubItem(reader);
+        InnerMessage.FriendInfo other = protoMsgSerializer.Read(friendInfo, reader);
+        ProtoReader.EndSubItem(token, reader);
+        InnerMessage.FriendInfo friendInfo1 = other;
+        // A null result leaves any earlier friendInfo in place rather than clearing it.
+        if (friendInfo1 != null)
+          instance.friendInfo = friendInfo1;
+      }
+    }
+    if (instance == null)
+    {
+      MultiplayerMessage.GCPushFriendDetailedInfo o = new MultiplayerMessage.GCPushFriendDetailedInfo();
+      ProtoReader.NoteObject((object) o, reader);
+      instance = o;
+    }
+    return instance;
+  }
+
+  static void Write(MultiplayerMessage.GCPushFriends inst, ProtoWriter writer)
+  {
+    if (inst.GetType() != typeof(MultiplayerMessage.GCPushFriends))
+      TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushFriends), inst.GetType());
+    List<InnerMessage.FriendInfo> friendsInfo = inst.friendsInfo;
+    // A null list writes nothing, and an empty list also writes nothing, so both read back the
+    // same way.
+    if (friendsInfo != null)
+    {
+      // Each element gets its own field 1 header, which is the unpacked repeated layout that the
+      // loop in Read expects.
+      foreach (InnerMessage.FriendInfo data in friendsInfo)
+      {
+        ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem((object) data, writer);
+        protoMsgSerializer.Write(data, writer);
+        ProtoWriter.EndSubItem(token, writer);
+      }
+    }
+    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+  }
+
+  static MultiplayerMessage.GCPushFriends Read(
+    MultiplayerMessage.GCPushFriends instance,
+    ProtoReader reader)
+  {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+    {
+      if (fieldNumber != 1)
+      {
+        if (instance == null)
+        {
+          MultiplayerMessage.GCPushFriends o = new MultiplayerMessage.GCPushFriends();
+          ProtoReader.NoteObject((object) o, reader);
+          instance = o;
+        }
+        reader.AppendExtensionData((IExtensible) instance);
+      }
+      else
+      {
+        if (instance == null)
+        {
+          MultiplayerMessage.GCPushFriends o = new MultiplayerMessage.GCPushFriends();
+          ProtoReader.NoteObject((object) o, reader);
+          instance = o;
+        }
+        List<InnerMessage.FriendInfo> friendsInfo = instance.friendsInfo;
+        // When the instance has no list yet, items are collected into a new local list.
+        if (friendsInfo == null)
+          friendsInfo = new List<InnerMessage.FriendInfo>();
+        int num = reader.FieldNumber;
+        // Repeated field 1 arrives as one length-prefixed FriendInfo per header. This loop reads
+        // the first item, whose header was already consumed, then keeps going while the next
+        // header has the same number. Three friends in a row take one pass through the outer loop
+        // and three through this one.
+        do
+        {
+          List<InnerMessage.FriendInfo> list = friendsInfo;
+          SubItemToken token = ProtoReader.StartSubItem(reader);
+          // Each item starts from null, so every element is a new FriendInfo and no earlier
+          // element is merged into.
+          InnerMessage.FriendInfo data = protoMsgSerializer.Read((InnerMessage.FriendInfo) null, reader);
+          ProtoReader.EndSubItem(token, reader);
+          list.Add(data);
+        }
+        while (reader.TryReadFieldHeader(num));
+      }
+    }
+    if (instance == null)
+    {
+      MultiplayerMessage.GCPushFriends o = new MultiplayerMessage.GCPushFriends();
+      ProtoReader.NoteObject((object) o, reader);
+      instance = o;
+    }
+    return instance;
+  }
+
+  static void Write(MultiplayerMessage.GCPushInviteMultiBattle inst, ProtoWriter writer)
+  {
+    if (inst.GetType() != typeof(MultiplayerMessage.GCPushInviteMultiBattle))
+      TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushInviteMultiBattle), inst.GetType());
+    long playerId = inst.playerId;
+    if (playerId != 0L)
+    {
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteInt64(playerId, writer);
+    }
+    string playerName = inst.playerName;
+    if (playerName != null && playerName != "")
+    {
+      ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      ProtoWriter.WriteString(playerName, writer);
+    }
+    // A time of 0 is treated as unset and left out.
+    int time = inst.time;
+    if (time != 0)
+    {
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(time, writer);
+    }
+    int num = inst.type;
+    // Type goes in field 4 here, while other messages put their type in field 1, 2 or 3, so the
+    // numbers must match each message's own layout.
+    if (num != 0)
+    {
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(num, writer);
+    }
+    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+  }
+
+  static MultiplayerMessage.GCPushInviteMultiBattle Read(
+    MultiplayerMessage.GCPushInviteMultiBattle instance,
+    ProtoReader reader)
+  {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+    {
+      if (fieldNumber != 1)
+      {
+        if (fieldNumber != 2)
+        {
+          if (fieldNumber != 3)
+          {
+            if (fieldNumber != 4)
+            {
+              if (instance == null)
+              {
+                MultiplayerMessage.GCPushInviteMultiBattle o = new MultiplayerMessage.GCPushInviteMultiBattle();
+                ProtoReader.NoteObject((object) o, reader);
+                instance = o;
+              }
+              reader.AppendExtensionData((IExtensible) instance);
+            }
+            else
+            {
+              if (instance == null)
+              {
+                MultiplayerMessage.GCPushInviteMultiBattle o = new MultiplayerMessage.GCPushInviteMultiBattle();
+                ProtoReader.NoteObject((object) o, reader);
+                instance = o;
+              }
+              int num = reader.ReadInt32();
+              instance.type = num;
+            }
+          }
+          else
+          {
+            if (instance == null)
+            {
+              MultiplayerMessage.GCPushInviteMultiBattle o = new MultiplayerMessage.GCPushInviteMultiBattle();
+              ProtoReader.NoteObject((object) o, reader);
+              instance = o;
+            }
+            int num = reader.ReadInt32();
+            instance.time = num;
+          }
+        }
+        else
+        {
+          if (instance == null)
+          {
+            MultiplayerMessage.GCPushInviteMultiBattle o = new MultiplayerMessage.GCPushInviteMultiBattle();
+            ProtoReader.NoteObject((object) o, reader);
+            instance = o;
+          }
+          string str = reader.ReadString();
+          if (str != null)
+            instance.playerName = str;
+        }
+      }
+      else
+      {
+        if (instance == null)
+        {
+          MultiplayerMessage.GCPushInviteMultiBattle o = new MultiplayerMessage.GCPushInviteMultiBattle();
+          ProtoReader.NoteObject((object) o, reader);
+          instance = o;
+        }
+        long num = reader.ReadInt64();
+        instance.playerId = num;
+      }
+    }
+    if (instance == null)
+    {
+      MultiplayerMessage.GCPushInviteMultiBattle o = new MultiplayerMessage.GCPushInviteMultiBattle();
+      ProtoReader.NoteObject((object) o, reader);
+      instance = o;
+    }
+    return instance;
+  }
+
+  static void Write(MultiplayerMessage.GCPushMemberChange inst, ProtoWriter writer)
+  {
+    if (inst.GetType() != typeof(MultiplayerMessage.GCPushMemberChange))
+      TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushMemberChange), inst.GetType());
+    int type = inst.type;
+    if (type != 0)
+    {
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(type, writer);
+    }
+    List<InnerMessage.FriendInfo> memberInfo = inst.memberInfo;
+    if (memberInfo != null)
+    {
+      // Members are written as repeated field 2 and model entries as repeated field 3; the two
+      // lists are written separately, so their order relative to each other is not kept on the
+      // wire.
+      foreach (InnerMessage.FriendInfo data in memberInfo)
+      {
+        ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem((object) data, writer);
+        protoMsgSerializer.Write(data, writer);
+        ProtoWriter.EndSubItem(token, writer);
+      }
+    }
+    List<InnerMessage.PlayerModelInfo> playerModelInfo = inst.playerModelInfo;
+    if (playerModelInfo != null)
+    {
+      foreach (InnerMessage.PlayerModelInfo data in playerModelInfo)
+      {
+        ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem((object) data, writer);
+        protoMsgSerializer.Write(data, writer);
+        ProtoWriter.EndSubItem(token, writer);
+      }
+    }
+    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+  }
+
+  static MultiplayerMessage.GCPushMemberChange Read(
+    MultiplayerMessage.GCPushMemberChange instance,
+    ProtoReader reader)
+  {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+    {
+      if (fieldNumber != 1)
+      {
+        if (fieldNumber != 2)
+        {
+          if (fieldNumber != 3)
+          {
+            if (instance == null)
+            {
+              MultiplayerMessage.GCPushMemberChange o = new MultiplayerMessage.GCPushMemberChange();
+              ProtoReader.NoteObject((object) o, reader);
+              instance = o;
+            }
+            reader.AppendExtensionData((IExtensible) instance);
+          }
+          else
+          {
+            if (instance == null)
+            {
+              MultiplayerMessage.GCPushMemberChange o = new MultiplayerMessage.GCPushMemberChange();
+              ProtoReader.NoteObject((object) o, reader);
+              instance = o;
+            }
+            List<InnerMessage.PlayerModelInfo> playerModelInfo = instance.playerModelInfo;
+            if (playerModelInfo == null)
+              playerModelInfo = new List<InnerMessage.PlayerModelInfo>();
+            int num = reader.FieldNumber;
+            // Consecutive field 3 headers are read here in the same way as the member list above.
+            do
+            {
+              List<InnerMessage.PlayerModelInfo> list = playerModelInfo;
+              SubItemToken token = ProtoReader.StartSubItem(reader);
+              InnerMessage.PlayerModelInfo data = protoMsgSerializer.Read((InnerMessage.PlayerModelInfo) null, reader);
+              ProtoReader.EndSubItem(token, reader);
+              list.Add(data);
+            }
+            while (reader.TryReadFieldHeader(num));
+          }
+        }
+        else
+        {
+          if (instance == null)
+          {
+            MultiplayerMessage.GCPushMemberChange o = new MultiplayerMessage.GCPushMemberChange();
+            ProtoReader.NoteObject((object) o, reader);
+            instance = o;
+          }
+          List<InnerMessage.FriendInfo> memberInfo = instance.memberInfo;
+          if (memberInfo == null)
+            memberInfo = new List<InnerMessage.FriendInfo>();
+          int num = reader.FieldNumber;
+          // Consecutive field 2 headers are read here as a run; a field 2 that comes after some
+          // other field starts a new run through the outer loop.
+          do
+          {
+            List<InnerMessage.FriendInfo> list = memberInfo;
+            SubItemToken token = ProtoReader.StartSubItem(reader);
+            InnerMessage.FriendInfo data = protoMsgSerializer.Read((InnerMessage.FriendInfo) null, reader);
+            ProtoReader.EndSubItem(token, reader);
+            list.Add(data);
+          }
+          while (reader.TryReadFieldHeader(num));
+        }
+      }
+      else
+      {
+        if (instance == null)
+        {
+          MultiplayerMessage.GCPushMemberChange o = new MultiplayerMessage.GCPushMemberChange();
+          ProtoReader.NoteObject((object) o, reader);
+          instance = o;
+        }
+        int num = reader.ReadInt32();
+        instance.type = num;
+      }
+    }
+    if (instance == null)
+    {
+      MultiplayerMessage.GCPushMemberChange o = new MultiplayerMessage.GCPushMemberChange();
+      ProtoReader.NoteObject((object) o, reader);
+      instance = o;
+    }
+    return instance;
+  }
+
+  static void Write(MultiplayerMessage.GCPushMultiBattleMatch inst, ProtoWriter writer)
+  {
+    if (inst.GetType() != typeof(MultiplayerMessage.GCPushMultiBattleMatch))
+      TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushMultiBattleMatch), inst.GetType());
+    long playerId = inst.playerId;
+    if (playerId != 0L)
+    {
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteInt64(playerId, writer);
+    }
+    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+  }
+
+  static MultiplayerMessage.GCPushMultiBattleMatch Read(
+    MultiplayerMessage.GCPushMultiBattleMatch instance,
+    ProtoReader reader)
+  {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+    {
+      if (fieldNumber != 1)
+      {
+        if (instance == null)
+        {
+          MultiplayerMessage.GCPushMultiBattleMatch o = new MultiplayerMessage.GCPushMultiBattleMatch();
+          ProtoReader.NoteObject((object) o, reader);
+          instance = o;
+        }
+        reader.AppendExtensionData((IExtensible) instance);
+      }
+      else
+      {
+        if (instance == null)
+        {
+          MultiplayerMessage.GCPushMultiBattleMatch o = new MultiplayerMessage.GCPushMultiBattleMatch();
+          ProtoReader.NoteObject((object) o, reader);
+          instance = o;
+        }
+        long num = reader.ReadInt64();
+        instance.playerId = num;
+      }
+    }
+    if (instance == null)
+    {
+      MultiplayerMessage.GCPushMultiBattleMatch o = new MultiplayerMessage.GCPushMultiBattleMatch();
+      ProtoReader.NoteObject((object) o, reader);
+      instance = o;
+    }
+    return instance;
+  }
+
+  /// <summary>
+  /// Same layout as the match push: one playerId in field 1 plus kept unknown fields.
+  /// </summary>
+  static void Write(
+    MultiplayerMessage.GCPushMultiBattleMatchConfirm inst,
+    ProtoWriter writer)
+  {
+    if (inst.GetType() != typeof(MultiplayerMessage.GCPushMultiBattleMatchConfirm))
+      TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushMultiBattleMatchConfirm), inst.GetType());
+    long playerId = inst.playerId;
+    if (playerId != 0L)
+    {
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteInt64(playerId, writer);
+    }
+    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+  }
+
+  static MultiplayerMessage.GCPushMultiBattleMatchConfirm Read(
+    MultiplayerMessage.GCPushMultiBattleMatchConfirm instance,
+    ProtoReader reader)
+  {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+    {
+      if (fieldNumber != 1)
+      {
+        if (instance == null)
+        {
+          MultiplayerMessage.GCPushMultiBattleMatchConfirm o = new MultiplayerMessage.GCPushMultiBattleMatchConfirm();
+          ProtoReader.NoteObject((object) o, reader);
+          instance = o;
+        }
+        reader.AppendExtensionData((IExtensible) instance);
+      }
+      else
+      {
+        if (instance == null)
+        {
+          MultiplayerMessage.GCPushMultiBattleMatchConfirm o = new MultiplayerMessage.GCPushMultiBattleMatchConfirm();
+          ProtoReader.NoteObject((object) o, reader);
+          instance = o;
+        }
+        long num = reader.ReadInt64();
+        instance.playerId = num;
+      }
+    }
+    if (instance == null)
+    {
+      MultiplayerMessage.GCPushMultiBattleMatchConfirm o = new MultiplayerMessage.GCPushMultiBattleMatchConfirm();
+      ProtoReader.NoteObject((object) o, reader);
+      instance = o;
+    }
+    return instance;
+  }
+
+  static void Write(MultiplayerMessage.GCPushMultiBattleMatchConfirmResult inst, ProtoWriter writer)
+  {
+    if (inst.GetType() != typeof(MultiplayerMessage.GCPushMultiBattleMatchConfirmResult))
+      TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushMultiBattleMatchConfirmResult), inst.GetType());
+    long playerId = inst.playerId;
+    if (playerId != 0L)
+    {
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteInt64(playerId, writer);
+    }
+    // Type is field 2 here, after playerId in field 1.
+    int num = inst.type;
+    if (num != 0)
+    {
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(num, writer);
+    }
+    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+  }
+}
