@@ -1,4 +1,36 @@
 public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
+    private static void Write(PlayerMessage.CGUseItem instance, ProtoBuf.ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(PlayerMessage.CGUseItem))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerMessage.CGUseItem), instance.GetType());
+		}
+		long guid = instance.guid;
+		if (guid != 0L)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(guid, dest);
+		}
+		int type = instance.type;
+		if (type != 0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(type, dest);
+		}
+		int num = instance.num;
+		if (num != 0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		int templateId = instance.templateId;
+		if (templateId != 0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(templateId, dest);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+	}
     /// <summary>
     /// Reads a CGUseItem from the current message or sub-item, merging into instance when one is
     /// passed. ReadFieldHeader returns 0 at the end of the message, which ends the loop. A field

@@ -693,5 +693,39 @@ public sealed partial class protoMsgSerializer : global::ProtoBuf.Meta.TypeModel
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
+
+    private static global::PlayerMessage.GCPushMsg Read(global::PlayerMessage.GCPushMsg value, global::ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if (value == null)
+            {
+                value = new global::PlayerMessage.GCPushMsg();
+                global::ProtoBuf.ProtoReader.NoteObject(value, reader);
+            }
+            switch (field)
+            {
+                case 1:
+                {
+                    string msg = reader.ReadString();
+                    if (msg != null)
+                    {
+                        value.msg = msg;
+                    }
+                    break;
+                }
+                default:
+                    reader.AppendExtensionData(value);
+                    break;
+            }
+        }
+        if (value == null)
+        {
+            value = new global::PlayerMessage.GCPushMsg();
+            global::ProtoBuf.ProtoReader.NoteObject(value, reader);
+        }
+        return value;
+    }
 }
 #pragma warning restore CS1591, CS0612, NU1701

@@ -878,4 +878,237 @@ public sealed partial class protoMsgSerializer:TypeModel
     }
     ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
   }
+
+  static MultiplayerMessage.GCPushMultiBattleMatchConfirmResult Read(
+    MultiplayerMessage.GCPushMultiBattleMatchConfirmResult instance,
+    ProtoReader reader)
+  {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+    {
+      if (fieldNumber != 1)
+      {
+        if (fieldNumber != 2)
+        {
+          if (instance == null)
+          {
+            MultiplayerMessage.GCPushMultiBattleMatchConfirmResult o = new MultiplayerMessage.GCPushMultiBattleMatchConfirmResult();
+            ProtoReader.NoteObject((object) o, reader);
+            instance = o;
+          }
+          reader.AppendExtensionData((IExtensible) instance);
+        }
+        else
+        {
+          if (instance == null)
+          {
+            MultiplayerMessage.GCPushMultiBattleMatchConfirmResult o = new MultiplayerMessage.GCPushMultiBattleMatchConfirmResult();
+            ProtoReader.NoteObject((object) o, reader);
+            instance = o;
+          }
+          int num = reader.ReadInt32();
+          instance.type = num;
+        }
+      }
+      else
+      {
+        if (instance == null)
+        {
+          MultiplayerMessage.GCPushMultiBattleMatchConfirmResult o = new MultiplayerMessage.GCPushMultiBattleMatchConfirmResult();
+          ProtoReader.NoteObject((object) o, reader);
+          instance = o;
+        }
+        long num = reader.ReadInt64();
+        instance.playerId = num;
+      }
+    }
+    if (instance == null)
+    {
+      MultiplayerMessage.GCPushMultiBattleMatchConfirmResult o = new MultiplayerMessage.GCPushMultiBattleMatchConfirmResult();
+      ProtoReader.NoteObject((object) o, reader);
+      instance = o;
+    }
+    return instance;
+  }
+
+  /// <summary>
+  /// The sub-messages (InnerMessage.*, PlayerMessage.BagInfo) declare no fields of their own: every
+  /// field they carry is kept as extension data on read and written back here.
+  /// </summary>
+  static void Write<T>(T inst, ProtoWriter writer) where T : IExtensible
+  {
+    if (inst.GetType() != typeof(T))
+      TypeModel.ThrowUnexpectedSubtype(typeof(T), inst.GetType());
+    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+  }
+
+  static T Read<T>(T instance, ProtoReader reader) where T : class, IExtensible, new()
+  {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+    {
+      if (instance == null)
+      {
+        T o = new T();
+        ProtoReader.NoteObject((object) o, reader);
+        instance = o;
+      }
+      reader.AppendExtensionData((IExtensible) instance);
+    }
+    if (instance == null)
+    {
+      T o = new T();
+      ProtoReader.NoteObject((object) o, reader);
+      instance = o;
+    }
+    return instance;
+  }
+
+  /// <summary>
+  /// Every type this model writes and reads; a type's key is its index here, and the switches in
+  /// Serialize and Deserialize follow the same order.
+  /// </summary>
+  static readonly Type[] knownTypes = new Type[]
+  {
+    typeof(MultiplayerMessage.GCMultiBattleReadyResult),
+    typeof(MultiplayerMessage.GCPushAcceptMultiBattleInvite),
+    typeof(MultiplayerMessage.GCPushBeRemoveFriend),
+    typeof(MultiplayerMessage.GCPushChangeTeamType),
+    typeof(MultiplayerMessage.GCPushFriendDetailedInfo),
+    typeof(MultiplayerMessage.GCPushFriends),
+    typeof(MultiplayerMessage.GCPushInviteMultiBattle),
+    typeof(MultiplayerMessage.GCPushMemberChange),
+    typeof(MultiplayerMessage.GCPushMultiBattleMatch),
+    typeof(MultiplayerMessage.GCPushMultiBattleMatchConfirm),
+    typeof(MultiplayerMessage.GCPushMultiBattleMatchConfirmResult),
+    typeof(PlayerMessage.CGUseItem),
+    typeof(PlayerMessage.CGWatchAdByBoxId),
+    typeof(PlayerMessage.GCBroadPlayerMoveInfo),
+    typeof(PlayerMessage.GCCalculatePingResult),
+    typeof(PlayerMessage.GCChangeEquipResult),
+    typeof(PlayerMessage.GCChangeFashionResult),
+    typeof(PlayerMessage.GCDeviceResult),
+    typeof(PlayerMessage.GCEnterFloorResult),
+    typeof(PlayerMessage.GCEnterSceneResult),
+    typeof(PlayerMessage.GCGetAchievementRewardResult),
+    typeof(PlayerMessage.GCPushCircleSmogInfo),
+    typeof(PlayerMessage.GCPushDeadItems),
+    typeof(PlayerMessage.GCPushDropEquip),
+    typeof(PlayerMessage.GCPushEmptyBox),
+    typeof(PlayerMessage.GCPushFashionInfo),
+    typeof(PlayerMessage.GCPushFloorObj),
+    typeof(PlayerMessage.GCPushGoodsInfo),
+    typeof(PlayerMessage.GCPushLoginStatusChanged),
+    typeof(PlayerMessage.GCPushMsg),
+    typeof(InnerMessage.BattleSceneConfig),
+    typeof(InnerMessage.DropEquip),
+    typeof(InnerMessage.DropInfo),
+    typeof(InnerMessage.FashionInfo),
+    typeof(InnerMessage.FriendInfo),
+    typeof(InnerMessage.GoodsInfo),
+    typeof(InnerMessage.PlayerInfo),
+    typeof(InnerMessage.PlayerModelInfo),
+    typeof(InnerMessage.Vector3Info),
+    typeof(PlayerMessage.BagInfo)
+  };
+
+  protected override int GetKeyImpl(Type key)
+  {
+    return Array.IndexOf(knownTypes, key);
+  }
+
+  protected override void Serialize(int key, object value, ProtoWriter dest)
+  {
+    switch (key)
+    {
+      case 0: Write((MultiplayerMessage.GCMultiBattleReadyResult) value, dest); break;
+      case 1: Write((MultiplayerMessage.GCPushAcceptMultiBattleInvite) value, dest); break;
+      case 2: Write((MultiplayerMessage.GCPushBeRemoveFriend) value, dest); break;
+      case 3: Write((MultiplayerMessage.GCPushChangeTeamType) value, dest); break;
+      case 4: Write((MultiplayerMessage.GCPushFriendDetailedInfo) value, dest); break;
+      case 5: Write((MultiplayerMessage.GCPushFriends) value, dest); break;
+      case 6: Write((MultiplayerMessage.GCPushInviteMultiBattle) value, dest); break;
+      case 7: Write((MultiplayerMessage.GCPushMemberChange) value, dest); break;
+      case 8: Write((MultiplayerMessage.GCPushMultiBattleMatch) value, dest); break;
+      case 9: Write((MultiplayerMessage.GCPushMultiBattleMatchConfirm) value, dest); break;
+      case 10: Write((MultiplayerMessage.GCPushMultiBattleMatchConfirmResult) value, dest); break;
+      case 11: Write((PlayerMessage.CGUseItem) value, dest); break;
+      case 12: Write((PlayerMessage.CGWatchAdByBoxId) value, dest); break;
+      case 13: Write((PlayerMessage.GCBroadPlayerMoveInfo) value, dest); break;
+      case 14: Write((PlayerMessage.GCCalculatePingResult) value, dest); break;
+      case 15: Write((PlayerMessage.GCChangeEquipResult) value, dest); break;
+      case 16: Write((PlayerMessage.GCChangeFashionResult) value, dest); break;
+      case 17: Write((PlayerMessage.GCDeviceResult) value, dest); break;
+      case 18: Write((PlayerMessage.GCEnterFloorResult) value, dest); break;
+      case 19: Write((PlayerMessage.GCEnterSceneResult) value, dest); break;
+      case 20: Write((PlayerMessage.GCGetAchievementRewardResult) value, dest); break;
+      case 21: Write((PlayerMessage.GCPushCircleSmogInfo) value, dest); break;
+      case 22: Write((PlayerMessage.GCPushDeadItems) value, dest); break;
+      case 23: Write((PlayerMessage.GCPushDropEquip) value, dest); break;
+      case 24: Write((PlayerMessage.GCPushEmptyBox) value, dest); break;
+      case 25: Write((PlayerMessage.GCPushFashionInfo) value, dest); break;
+      case 26: Write((PlayerMessage.GCPushFloorObj) value, dest); break;
+      case 27: Write((PlayerMessage.GCPushGoodsInfo) value, dest); break;
+      case 28: Write((PlayerMessage.GCPushLoginStatusChanged) value, dest); break;
+      case 29: Write((PlayerMessage.GCPushMsg) value, dest); break;
+      case 30: Write((InnerMessage.BattleSceneConfig) value, dest); break;
+      case 31: Write((InnerMessage.DropEquip) value, dest); break;
+      case 32: Write((InnerMessage.DropInfo) value, dest); break;
+      case 33: Write((InnerMessage.FashionInfo) value, dest); break;
+      case 34: Write((InnerMessage.FriendInfo) value, dest); break;
+      case 35: Write((InnerMessage.GoodsInfo) value, dest); break;
+      case 36: Write((InnerMessage.PlayerInfo) value, dest); break;
+      case 37: Write((InnerMessage.PlayerModelInfo) value, dest); break;
+      case 38: Write((InnerMessage.Vector3Info) value, dest); break;
+      case 39: Write((PlayerMessage.BagInfo) value, dest); break;
+    }
+  }
+
+  protected override object Deserialize(int key, object value, ProtoReader source)
+  {
+    switch (key)
+    {
+      case 0: return Read((MultiplayerMessage.GCMultiBattleReadyResult) value, source);
+      case 1: return Read((MultiplayerMessage.GCPushAcceptMultiBattleInvite) value, source);
+      case 2: return Read((MultiplayerMessage.GCPushBeRemoveFriend) value, source);
+      case 3: return Read((MultiplayerMessage.GCPushChangeTeamType) value, source);
+      case 4: return Read((MultiplayerMessage.GCPushFriendDetailedInfo) value, source);
+      case 5: return Read((MultiplayerMessage.GCPushFriends) value, source);
+      case 6: return Read((MultiplayerMessage.GCPushInviteMultiBattle) value, source);
+      case 7: return Read((MultiplayerMessage.GCPushMemberChange) value, source);
+      case 8: return Read((MultiplayerMessage.GCPushMultiBattleMatch) value, source);
+      case 9: return Read((MultiplayerMessage.GCPushMultiBattleMatchConfirm) value, source);
+      case 10: return Read((MultiplayerMessage.GCPushMultiBattleMatchConfirmResult) value, source);
+      case 11: return Read((PlayerMessage.CGUseItem) value, source);
+      case 12: return Read((PlayerMessage.CGWatchAdByBoxId) value, source);
+      case 13: return Read((PlayerMessage.GCBroadPlayerMoveInfo) value, source);
+      case 14: return Read((PlayerMessage.GCCalculatePingResult) value, source);
+      case 15: return Read((PlayerMessage.GCChangeEquipResult) value, source);
+      case 16: return Read((PlayerMessage.GCChangeFashionResult) value, source);
+      case 17: return Read((PlayerMessage.GCDeviceResult) value, source);
+      case 18: return Read((PlayerMessage.GCEnterFloorResult) value, source);
+      case 19: return Read((PlayerMessage.GCEnterSceneResult) value, source);
+      case 20: return Read((PlayerMessage.GCGetAchievementRewardResult) value, source);
+      case 21: return Read((PlayerMessage.GCPushCircleSmogInfo) value, source);
+      case 22: return Read((PlayerMessage.GCPushDeadItems) value, source);
+      case 23: return Read((PlayerMessage.GCPushDropEquip) value, source);
+      case 24: return Read((PlayerMessage.GCPushEmptyBox) value, source);
+      case 25: return Read((PlayerMessage.GCPushFashionInfo) value, source);
+      case 26: return Read((PlayerMessage.GCPushFloorObj) value, source);
+      case 27: return Read((PlayerMessage.GCPushGoodsInfo) value, source);
+      case 28: return Read((PlayerMessage.GCPushLoginStatusChanged) value, source);
+      case 29: return Read((PlayerMessage.GCPushMsg) value, source);
+      case 30: return Read((InnerMessage.BattleSceneConfig) value, source);
+      case 31: return Read((InnerMessage.DropEquip) value, source);
+      case 32: return Read((InnerMessage.DropInfo) value, source);
+      case 33: return Read((InnerMessage.FashionInfo) value, source);
+      case 34: return Read((InnerMessage.FriendInfo) value, source);
+      case 35: return Read((InnerMessage.GoodsInfo) value, source);
+      case 36: return Read((InnerMessage.PlayerInfo) value, source);
+      case 37: return Read((InnerMessage.PlayerModelInfo) value, source);
+      case 38: return Read((InnerMessage.Vector3Info) value, source);
+      case 39: return Read((PlayerMessage.BagInfo) value, source);
+      default: return null;
+    }
+  }
 }
