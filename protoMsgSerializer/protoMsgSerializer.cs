@@ -38,7 +38,7 @@ public sealed partial class protoMsgSerializer:TypeModel
     }
     // Unknown fields kept from an earlier read go after the known ones, so one message read and
     // written again keeps data this code does not model.
-    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+    ProtoWriter.AppendExtensionData(inst, writer);
   }
 
   /// <summary>
@@ -67,19 +67,19 @@ public sealed partial class protoMsgSerializer:TypeModel
               MultiplayerMessage.GCMultiBattleReadyResult o = new MultiplayerMessage.GCMultiBattleReadyResult();
               // NoteObject registers the new object with the reader before any field is stored in
               // it, as protobuf-net expects for objects it creates during a read.
-              ProtoReader.NoteObject((object) o, reader);
+              ProtoReader.NoteObject(o, reader);
               instance = o;
             }
             // The unknown field's raw bytes are copied into the instance and are written again by
             // AppendExtensionData on the next Write.
-            reader.AppendExtensionData((IExtensible) instance);
+            reader.AppendExtensionData(instance);
           }
           else
           {
             if (instance == null)
             {
               MultiplayerMessage.GCMultiBattleReadyResult o = new MultiplayerMessage.GCMultiBattleReadyResult();
-              ProtoReader.NoteObject((object) o, reader);
+              ProtoReader.NoteObject(o, reader);
               instance = o;
             }
             int num = reader.ReadInt32();
@@ -91,7 +91,7 @@ public sealed partial class protoMsgSerializer:TypeModel
           if (instance == null)
           {
             MultiplayerMessage.GCMultiBattleReadyResult o = new MultiplayerMessage.GCMultiBattleReadyResult();
-            ProtoReader.NoteObject((object) o, reader);
+            ProtoReader.NoteObject(o, reader);
             instance = o;
           }
           long num = reader.ReadInt64();
@@ -103,7 +103,7 @@ public sealed partial class protoMsgSerializer:TypeModel
         if (instance == null)
         {
           MultiplayerMessage.GCMultiBattleReadyResult o = new MultiplayerMessage.GCMultiBattleReadyResult();
-          ProtoReader.NoteObject((object) o, reader);
+          ProtoReader.NoteObject(o, reader);
           instance = o;
         }
         int num = reader.ReadInt32();
@@ -115,7 +115,7 @@ public sealed partial class protoMsgSerializer:TypeModel
     if (instance == null)
     {
       MultiplayerMessage.GCMultiBattleReadyResult o = new MultiplayerMessage.GCMultiBattleReadyResult();
-      ProtoReader.NoteObject((object) o, reader);
+      ProtoReader.NoteObject(o, reader);
       instance = o;
     }
     return instance;
@@ -146,7 +146,7 @@ public sealed partial class protoMsgSerializer:TypeModel
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(result, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+    ProtoWriter.AppendExtensionData(inst, writer);
   }
 
   static MultiplayerMessage.GCPushAcceptMultiBattleInvite Read(
@@ -165,17 +165,17 @@ public sealed partial class protoMsgSerializer:TypeModel
             if (instance == null)
             {
               MultiplayerMessage.GCPushAcceptMultiBattleInvite o = new MultiplayerMessage.GCPushAcceptMultiBattleInvite();
-              ProtoReader.NoteObject((object) o, reader);
+              ProtoReader.NoteObject(o, reader);
               instance = o;
             }
-            reader.AppendExtensionData((IExtensible) instance);
+            reader.AppendExtensionData(instance);
           }
           else
           {
             if (instance == null)
             {
               MultiplayerMessage.GCPushAcceptMultiBattleInvite o = new MultiplayerMessage.GCPushAcceptMultiBattleInvite();
-              ProtoReader.NoteObject((object) o, reader);
+              ProtoReader.NoteObject(o, reader);
               instance = o;
             }
             bool flag = reader.ReadBoolean();
@@ -187,7 +187,7 @@ public sealed partial class protoMsgSerializer:TypeModel
           if (instance == null)
           {
             MultiplayerMessage.GCPushAcceptMultiBattleInvite o = new MultiplayerMessage.GCPushAcceptMultiBattleInvite();
-            ProtoReader.NoteObject((object) o, reader);
+            ProtoReader.NoteObject(o, reader);
             instance = o;
           }
           string str = reader.ReadString();
@@ -201,7 +201,7 @@ public sealed partial class protoMsgSerializer:TypeModel
         if (instance == null)
         {
           MultiplayerMessage.GCPushAcceptMultiBattleInvite o = new MultiplayerMessage.GCPushAcceptMultiBattleInvite();
-          ProtoReader.NoteObject((object) o, reader);
+          ProtoReader.NoteObject(o, reader);
           instance = o;
         }
         long num = reader.ReadInt64();
@@ -211,7 +211,7 @@ public sealed partial class protoMsgSerializer:TypeModel
     if (instance == null)
     {
       MultiplayerMessage.GCPushAcceptMultiBattleInvite o = new MultiplayerMessage.GCPushAcceptMultiBattleInvite();
-      ProtoReader.NoteObject((object) o, reader);
+      ProtoReader.NoteObject(o, reader);
       instance = o;
     }
     return instance;
@@ -227,7 +227,7 @@ public sealed partial class protoMsgSerializer:TypeModel
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt64(playerId, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+    ProtoWriter.AppendExtensionData(inst, writer);
   }
 
   static MultiplayerMessage.GCPushBeRemoveFriend Read(
@@ -243,17 +243,17 @@ public sealed partial class protoMsgSerializer:TypeModel
         if (instance == null)
         {
           MultiplayerMessage.GCPushBeRemoveFriend o = new MultiplayerMessage.GCPushBeRemoveFriend();
-          ProtoReader.NoteObject((object) o, reader);
+          ProtoReader.NoteObject(o, reader);
           instance = o;
         }
-        reader.AppendExtensionData((IExtensible) instance);
+        reader.AppendExtensionData(instance);
       }
       else
       {
         if (instance == null)
         {
           MultiplayerMessage.GCPushBeRemoveFriend o = new MultiplayerMessage.GCPushBeRemoveFriend();
-          ProtoReader.NoteObject((object) o, reader);
+          ProtoReader.NoteObject(o, reader);
           instance = o;
         }
         long num = reader.ReadInt64();
@@ -263,7 +263,7 @@ public sealed partial class protoMsgSerializer:TypeModel
     if (instance == null)
     {
       MultiplayerMessage.GCPushBeRemoveFriend o = new MultiplayerMessage.GCPushBeRemoveFriend();
-      ProtoReader.NoteObject((object) o, reader);
+      ProtoReader.NoteObject(o, reader);
       instance = o;
     }
     return instance;
@@ -280,7 +280,7 @@ public sealed partial class protoMsgSerializer:TypeModel
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+    ProtoWriter.AppendExtensionData(inst, writer);
   }
 
   static MultiplayerMessage.GCPushChangeTeamType Read(
@@ -295,17 +295,17 @@ public sealed partial class protoMsgSerializer:TypeModel
         if (instance == null)
         {
           MultiplayerMessage.GCPushChangeTeamType o = new MultiplayerMessage.GCPushChangeTeamType();
-          ProtoReader.NoteObject((object) o, reader);
+          ProtoReader.NoteObject(o, reader);
           instance = o;
         }
-        reader.AppendExtensionData((IExtensible) instance);
+        reader.AppendExtensionData(instance);
       }
       else
       {
         if (instance == null)
         {
           MultiplayerMessage.GCPushChangeTeamType o = new MultiplayerMessage.GCPushChangeTeamType();
-          ProtoReader.NoteObject((object) o, reader);
+          ProtoReader.NoteObject(o, reader);
           instance = o;
         }
         int num = reader.ReadInt32();
@@ -315,7 +315,7 @@ public sealed partial class protoMsgSerializer:TypeModel
     if (instance == null)
     {
       MultiplayerMessage.GCPushChangeTeamType o = new MultiplayerMessage.GCPushChangeTeamType();
-      ProtoReader.NoteObject((object) o, reader);
+      ProtoReader.NoteObject(o, reader);
       instance = o;
     }
     return instance;
@@ -333,7 +333,7 @@ public sealed partial class protoMsgSerializer:TypeModel
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
       // StartSubItem and EndSubItem must pair around the nested Write so the length prefix covers
       // exactly the FriendInfo bytes.
-      SubItemToken token = ProtoWriter.StartSubItem((object) friendInfo, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(friendInfo, writer);
       protoMsgSerializer.Write(friendInfo, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
@@ -341,16 +341,15 @@ public sealed partial class protoMsgSerializer:TypeModel
     if (chickenNum != 0)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      // The values are already int; the cast changes nothing on the wire.
-      ProtoWriter.WriteInt32((int) chickenNum, writer);
+      ProtoWriter.WriteInt32(chickenNum, writer);
     }
     int battleNum = inst.battleNum;
     if (battleNum != 0)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteInt32((int) battleNum, writer);
+      ProtoWriter.WriteInt32(battleNum, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+    ProtoWriter.AppendExtensionData(inst, writer);
   }
 
   static MultiplayerMessage.GCPushFriendDetailedInfo Read(
@@ -369,17 +368,17 @@ public sealed partial class protoMsgSerializer:TypeModel
             if (instance == null)
             {
               MultiplayerMessage.GCPushFriendDetailedInfo o = new MultiplayerMessage.GCPushFriendDetailedInfo();
-              ProtoReader.NoteObject((object) o, reader);
+              ProtoReader.NoteObject(o, reader);
               instance = o;
             }
-            reader.AppendExtensionData((IExtensible) instance);
+            reader.AppendExtensionData(instance);
           }
           else
           {
             if (instance == null)
             {
               MultiplayerMessage.GCPushFriendDetailedInfo o = new MultiplayerMessage.GCPushFriendDetailedInfo();
-              ProtoReader.NoteObject((object) o, reader);
+              ProtoReader.NoteObject(o, reader);
               instance = o;
             }
             int num = reader.ReadInt32();
@@ -391,7 +390,7 @@ public sealed partial class protoMsgSerializer:TypeModel
           if (instance == null)
           {
             MultiplayerMessage.GCPushFriendDetailedInfo o = new MultiplayerMessage.GCPushFriendDetailedInfo();
-            ProtoReader.NoteObject((object) o, reader);
+            ProtoReader.NoteObject(o, reader);
             instance = o;
           }
           int num = reader.ReadInt32();
@@ -403,7 +402,7 @@ public sealed partial class protoMsgSerializer:TypeModel
         if (instance == null)
         {
           MultiplayerMessage.GCPushFriendDetailedInfo o = new MultiplayerMessage.GCPushFriendDetailedInfo();
-          ProtoReader.NoteObject((object) o, reader);
+          ProtoReader.NoteObject(o, reader);
           instance = o;
         }
         // Passing the current friendInfo lets the reader merge this sub-message into an existing
@@ -424,7 +423,7 @@ public sealed partial class protoMsgSerializer:TypeModel
     if (instance == null)
     {
       MultiplayerMessage.GCPushFriendDetailedInfo o = new MultiplayerMessage.GCPushFriendDetailedInfo();
-      ProtoReader.NoteObject((object) o, reader);
+      ProtoReader.NoteObject(o, reader);
       instance = o;
     }
     return instance;
@@ -444,12 +443,12 @@ public sealed partial class protoMsgSerializer:TypeModel
       foreach (InnerMessage.FriendInfo data in friendsInfo)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) data, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(data, writer);
         protoMsgSerializer.Write(data, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+    ProtoWriter.AppendExtensionData(inst, writer);
   }
 
   static MultiplayerMessage.GCPushFriends Read(
@@ -464,17 +463,17 @@ public sealed partial class protoMsgSerializer:TypeModel
         if (instance == null)
         {
           MultiplayerMessage.GCPushFriends o = new MultiplayerMessage.GCPushFriends();
-          ProtoReader.NoteObject((object) o, reader);
+          ProtoReader.NoteObject(o, reader);
           instance = o;
         }
-        reader.AppendExtensionData((IExtensible) instance);
+        reader.AppendExtensionData(instance);
       }
       else
       {
         if (instance == null)
         {
           MultiplayerMessage.GCPushFriends o = new MultiplayerMessage.GCPushFriends();
-          ProtoReader.NoteObject((object) o, reader);
+          ProtoReader.NoteObject(o, reader);
           instance = o;
         }
         List<InnerMessage.FriendInfo> friendsInfo = instance.friendsInfo;
@@ -502,7 +501,7 @@ public sealed partial class protoMsgSerializer:TypeModel
     if (instance == null)
     {
       MultiplayerMessage.GCPushFriends o = new MultiplayerMessage.GCPushFriends();
-      ProtoReader.NoteObject((object) o, reader);
+      ProtoReader.NoteObject(o, reader);
       instance = o;
     }
     return instance;
@@ -539,7 +538,7 @@ public sealed partial class protoMsgSerializer:TypeModel
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+    ProtoWriter.AppendExtensionData(inst, writer);
   }
 
   static MultiplayerMessage.GCPushInviteMultiBattle Read(
@@ -560,17 +559,17 @@ public sealed partial class protoMsgSerializer:TypeModel
               if (instance == null)
               {
                 MultiplayerMessage.GCPushInviteMultiBattle o = new MultiplayerMessage.GCPushInviteMultiBattle();
-                ProtoReader.NoteObject((object) o, reader);
+                ProtoReader.NoteObject(o, reader);
                 instance = o;
               }
-              reader.AppendExtensionData((IExtensible) instance);
+              reader.AppendExtensionData(instance);
             }
             else
             {
               if (instance == null)
               {
                 MultiplayerMessage.GCPushInviteMultiBattle o = new MultiplayerMessage.GCPushInviteMultiBattle();
-                ProtoReader.NoteObject((object) o, reader);
+                ProtoReader.NoteObject(o, reader);
                 instance = o;
               }
               int num = reader.ReadInt32();
@@ -582,7 +581,7 @@ public sealed partial class protoMsgSerializer:TypeModel
             if (instance == null)
             {
               MultiplayerMessage.GCPushInviteMultiBattle o = new MultiplayerMessage.GCPushInviteMultiBattle();
-              ProtoReader.NoteObject((object) o, reader);
+              ProtoReader.NoteObject(o, reader);
               instance = o;
             }
             int num = reader.ReadInt32();
@@ -594,7 +593,7 @@ public sealed partial class protoMsgSerializer:TypeModel
           if (instance == null)
           {
             MultiplayerMessage.GCPushInviteMultiBattle o = new MultiplayerMessage.GCPushInviteMultiBattle();
-            ProtoReader.NoteObject((object) o, reader);
+            ProtoReader.NoteObject(o, reader);
             instance = o;
           }
           string str = reader.ReadString();
@@ -607,7 +606,7 @@ public sealed partial class protoMsgSerializer:TypeModel
         if (instance == null)
         {
           MultiplayerMessage.GCPushInviteMultiBattle o = new MultiplayerMessage.GCPushInviteMultiBattle();
-          ProtoReader.NoteObject((object) o, reader);
+          ProtoReader.NoteObject(o, reader);
           instance = o;
         }
         long num = reader.ReadInt64();
@@ -617,7 +616,7 @@ public sealed partial class protoMsgSerializer:TypeModel
     if (instance == null)
     {
       MultiplayerMessage.GCPushInviteMultiBattle o = new MultiplayerMessage.GCPushInviteMultiBattle();
-      ProtoReader.NoteObject((object) o, reader);
+      ProtoReader.NoteObject(o, reader);
       instance = o;
     }
     return instance;
@@ -642,7 +641,7 @@ public sealed partial class protoMsgSerializer:TypeModel
       foreach (InnerMessage.FriendInfo data in memberInfo)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) data, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(data, writer);
         protoMsgSerializer.Write(data, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
@@ -653,12 +652,12 @@ public sealed partial class protoMsgSerializer:TypeModel
       foreach (InnerMessage.PlayerModelInfo data in playerModelInfo)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) data, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(data, writer);
         protoMsgSerializer.Write(data, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+    ProtoWriter.AppendExtensionData(inst, writer);
   }
 
   static MultiplayerMessage.GCPushMemberChange Read(
@@ -677,17 +676,17 @@ public sealed partial class protoMsgSerializer:TypeModel
             if (instance == null)
             {
               MultiplayerMessage.GCPushMemberChange o = new MultiplayerMessage.GCPushMemberChange();
-              ProtoReader.NoteObject((object) o, reader);
+              ProtoReader.NoteObject(o, reader);
               instance = o;
             }
-            reader.AppendExtensionData((IExtensible) instance);
+            reader.AppendExtensionData(instance);
           }
           else
           {
             if (instance == null)
             {
               MultiplayerMessage.GCPushMemberChange o = new MultiplayerMessage.GCPushMemberChange();
-              ProtoReader.NoteObject((object) o, reader);
+              ProtoReader.NoteObject(o, reader);
               instance = o;
             }
             List<InnerMessage.PlayerModelInfo> playerModelInfo = instance.playerModelInfo;
@@ -711,7 +710,7 @@ public sealed partial class protoMsgSerializer:TypeModel
           if (instance == null)
           {
             MultiplayerMessage.GCPushMemberChange o = new MultiplayerMessage.GCPushMemberChange();
-            ProtoReader.NoteObject((object) o, reader);
+            ProtoReader.NoteObject(o, reader);
             instance = o;
           }
           List<InnerMessage.FriendInfo> memberInfo = instance.memberInfo;
@@ -736,7 +735,7 @@ public sealed partial class protoMsgSerializer:TypeModel
         if (instance == null)
         {
           MultiplayerMessage.GCPushMemberChange o = new MultiplayerMessage.GCPushMemberChange();
-          ProtoReader.NoteObject((object) o, reader);
+          ProtoReader.NoteObject(o, reader);
           instance = o;
         }
         int num = reader.ReadInt32();
@@ -746,7 +745,7 @@ public sealed partial class protoMsgSerializer:TypeModel
     if (instance == null)
     {
       MultiplayerMessage.GCPushMemberChange o = new MultiplayerMessage.GCPushMemberChange();
-      ProtoReader.NoteObject((object) o, reader);
+      ProtoReader.NoteObject(o, reader);
       instance = o;
     }
     return instance;
@@ -762,7 +761,7 @@ public sealed partial class protoMsgSerializer:TypeModel
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt64(playerId, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+    ProtoWriter.AppendExtensionData(inst, writer);
   }
 
   static MultiplayerMessage.GCPushMultiBattleMatch Read(
@@ -777,17 +776,17 @@ public sealed partial class protoMsgSerializer:TypeModel
         if (instance == null)
         {
           MultiplayerMessage.GCPushMultiBattleMatch o = new MultiplayerMessage.GCPushMultiBattleMatch();
-          ProtoReader.NoteObject((object) o, reader);
+          ProtoReader.NoteObject(o, reader);
           instance = o;
         }
-        reader.AppendExtensionData((IExtensible) instance);
+        reader.AppendExtensionData(instance);
       }
       else
       {
         if (instance == null)
         {
           MultiplayerMessage.GCPushMultiBattleMatch o = new MultiplayerMessage.GCPushMultiBattleMatch();
-          ProtoReader.NoteObject((object) o, reader);
+          ProtoReader.NoteObject(o, reader);
           instance = o;
         }
         long num = reader.ReadInt64();
@@ -797,7 +796,7 @@ public sealed partial class protoMsgSerializer:TypeModel
     if (instance == null)
     {
       MultiplayerMessage.GCPushMultiBattleMatch o = new MultiplayerMessage.GCPushMultiBattleMatch();
-      ProtoReader.NoteObject((object) o, reader);
+      ProtoReader.NoteObject(o, reader);
       instance = o;
     }
     return instance;
@@ -818,7 +817,7 @@ public sealed partial class protoMsgSerializer:TypeModel
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt64(playerId, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+    ProtoWriter.AppendExtensionData(inst, writer);
   }
 
   static MultiplayerMessage.GCPushMultiBattleMatchConfirm Read(
@@ -833,17 +832,17 @@ public sealed partial class protoMsgSerializer:TypeModel
         if (instance == null)
         {
           MultiplayerMessage.GCPushMultiBattleMatchConfirm o = new MultiplayerMessage.GCPushMultiBattleMatchConfirm();
-          ProtoReader.NoteObject((object) o, reader);
+          ProtoReader.NoteObject(o, reader);
           instance = o;
         }
-        reader.AppendExtensionData((IExtensible) instance);
+        reader.AppendExtensionData(instance);
       }
       else
       {
         if (instance == null)
         {
           MultiplayerMessage.GCPushMultiBattleMatchConfirm o = new MultiplayerMessage.GCPushMultiBattleMatchConfirm();
-          ProtoReader.NoteObject((object) o, reader);
+          ProtoReader.NoteObject(o, reader);
           instance = o;
         }
         long num = reader.ReadInt64();
@@ -853,7 +852,7 @@ public sealed partial class protoMsgSerializer:TypeModel
     if (instance == null)
     {
       MultiplayerMessage.GCPushMultiBattleMatchConfirm o = new MultiplayerMessage.GCPushMultiBattleMatchConfirm();
-      ProtoReader.NoteObject((object) o, reader);
+      ProtoReader.NoteObject(o, reader);
       instance = o;
     }
     return instance;
@@ -876,7 +875,7 @@ public sealed partial class protoMsgSerializer:TypeModel
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+    ProtoWriter.AppendExtensionData(inst, writer);
   }
 
   static MultiplayerMessage.GCPushMultiBattleMatchConfirmResult Read(
@@ -893,17 +892,17 @@ public sealed partial class protoMsgSerializer:TypeModel
           if (instance == null)
           {
             MultiplayerMessage.GCPushMultiBattleMatchConfirmResult o = new MultiplayerMessage.GCPushMultiBattleMatchConfirmResult();
-            ProtoReader.NoteObject((object) o, reader);
+            ProtoReader.NoteObject(o, reader);
             instance = o;
           }
-          reader.AppendExtensionData((IExtensible) instance);
+          reader.AppendExtensionData(instance);
         }
         else
         {
           if (instance == null)
           {
             MultiplayerMessage.GCPushMultiBattleMatchConfirmResult o = new MultiplayerMessage.GCPushMultiBattleMatchConfirmResult();
-            ProtoReader.NoteObject((object) o, reader);
+            ProtoReader.NoteObject(o, reader);
             instance = o;
           }
           int num = reader.ReadInt32();
@@ -915,7 +914,7 @@ public sealed partial class protoMsgSerializer:TypeModel
         if (instance == null)
         {
           MultiplayerMessage.GCPushMultiBattleMatchConfirmResult o = new MultiplayerMessage.GCPushMultiBattleMatchConfirmResult();
-          ProtoReader.NoteObject((object) o, reader);
+          ProtoReader.NoteObject(o, reader);
           instance = o;
         }
         long num = reader.ReadInt64();
@@ -925,7 +924,7 @@ public sealed partial class protoMsgSerializer:TypeModel
     if (instance == null)
     {
       MultiplayerMessage.GCPushMultiBattleMatchConfirmResult o = new MultiplayerMessage.GCPushMultiBattleMatchConfirmResult();
-      ProtoReader.NoteObject((object) o, reader);
+      ProtoReader.NoteObject(o, reader);
       instance = o;
     }
     return instance;
@@ -939,7 +938,7 @@ public sealed partial class protoMsgSerializer:TypeModel
   {
     if (inst.GetType() != typeof(T))
       TypeModel.ThrowUnexpectedSubtype(typeof(T), inst.GetType());
-    ProtoWriter.AppendExtensionData((IExtensible) inst, writer);
+    ProtoWriter.AppendExtensionData(inst, writer);
   }
 
   static T Read<T>(T instance, ProtoReader reader) where T : class, IExtensible, new()
@@ -950,15 +949,15 @@ public sealed partial class protoMsgSerializer:TypeModel
       if (instance == null)
       {
         T o = new T();
-        ProtoReader.NoteObject((object) o, reader);
+        ProtoReader.NoteObject(o, reader);
         instance = o;
       }
-      reader.AppendExtensionData((IExtensible) instance);
+      reader.AppendExtensionData(instance);
     }
     if (instance == null)
     {
       T o = new T();
-      ProtoReader.NoteObject((object) o, reader);
+      ProtoReader.NoteObject(o, reader);
       instance = o;
     }
     return instance;
