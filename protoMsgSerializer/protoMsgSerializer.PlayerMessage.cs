@@ -54,10 +54,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    long value = source.ReadInt64();
-				    instance.guid = value;
-				}
+				instance.guid = source.ReadInt64();
 				continue;
 			case 2:
 				if (instance == null)
@@ -66,10 +63,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.type = value;
-				}
+				instance.type = source.ReadInt32();
 				continue;
 			case 3:
 				if (instance == null)
@@ -78,10 +72,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.num = value;
-				}
+				instance.num = source.ReadInt32();
 				continue;
 			case 4:
 				if (instance == null)
@@ -90,10 +81,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.templateId = value;
-				}
+				instance.templateId = source.ReadInt32();
 				continue;
 			}
 			// Field numbers not matched above fall through to here. Their raw bytes are kept in
@@ -153,10 +141,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    long value = source.ReadInt64();
-				    instance.boxId = value;
-				}
+				instance.boxId = source.ReadInt64();
 				continue;
 			}
 			if (instance == null)
@@ -240,10 +225,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    long value = source.ReadInt64();
-				    instance.playerID = value;
-				}
+				instance.playerID = source.ReadInt64();
 				continue;
 			case 2:
 				if (instance == null)
@@ -260,11 +242,10 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 				    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 				    InnerMessage.Vector3Info read = Read(existing, source);
 				    ProtoBuf.ProtoReader.EndSubItem(token, source);
-				    InnerMessage.Vector3Info pos = read;
 				    // A null result leaves the current pos untouched instead of clearing it.
-				    if (pos != null)
+				    if (read != null)
 				    {
-				        instance.pos = pos;
+				        instance.pos = read;
 				    }
 				}
 				continue;
@@ -275,10 +256,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.direction = value;
-				}
+				instance.direction = source.ReadInt32();
 				continue;
 			case 4:
 				if (instance == null)
@@ -287,10 +265,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.moveType = value;
-				}
+				instance.moveType = source.ReadInt32();
 				continue;
 			case 5:
 				if (instance == null)
@@ -299,10 +274,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    bool value = source.ReadBoolean();
-				    instance.isRobot = value;
-				}
+				instance.isRobot = source.ReadBoolean();
 				continue;
 			}
 			if (instance == null)
@@ -365,10 +337,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.id = value;
-				}
+				instance.id = source.ReadInt32();
 				continue;
 			case 2:
 				if (instance == null)
@@ -377,10 +346,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    long value = source.ReadInt64();
-				    instance.time = value;
-				}
+				instance.time = source.ReadInt64();
 				continue;
 			case 3:
 				if (instance == null)
@@ -389,10 +355,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    long value = source.ReadInt64();
-				    instance.clientTime = value;
-				}
+				instance.clientTime = source.ReadInt64();
 				continue;
 			}
 			if (instance == null)
@@ -451,10 +414,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.result = value;
-				}
+				instance.result = source.ReadInt32();
 				continue;
 			case 2:
 				if (instance == null)
@@ -463,10 +423,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.type = value;
-				}
+				instance.type = source.ReadInt32();
 				continue;
 			case 3:
 				if (instance == null)
@@ -475,10 +432,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.templateId = value;
-				}
+				instance.templateId = source.ReadInt32();
 				continue;
 			}
 			if (instance == null)
@@ -531,10 +485,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.result = value;
-				}
+				instance.result = source.ReadInt32();
 				continue;
 			case 2:
 				if (instance == null)
@@ -543,10 +494,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.errorCode = value;
-				}
+				instance.errorCode = source.ReadInt32();
 				continue;
 			}
 			if (instance == null)
@@ -589,8 +537,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 		global::System.Collections.Generic.List<InnerMessage.DropInfo> dropInfos = instance.dropInfos;
 		if (dropInfos != null)
 		{
-			global::System.Collections.Generic.List<InnerMessage.DropInfo> list = dropInfos;
-			foreach (InnerMessage.DropInfo current in list)
+			foreach (InnerMessage.DropInfo current in dropInfos)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
@@ -614,10 +561,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.templateID = value;
-				}
+				instance.templateID = source.ReadInt32();
 				continue;
 			case 2:
 				if (instance == null)
@@ -626,10 +570,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.type = value;
-				}
+				instance.type = source.ReadInt32();
 				continue;
 			case 3:
 				if (instance == null)
@@ -654,13 +595,12 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 				    int repeatedField = source.FieldNumber;
 				    do
 				    {
-				        global::System.Collections.Generic.List<InnerMessage.DropInfo> target = list;
 				        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 				        // Each element is read with a null seed, so every entry becomes a fresh
 				        // DropInfo and never merges into a previous element.
 				        InnerMessage.DropInfo dropInfo = Read((InnerMessage.DropInfo)null, source);
 				        ProtoBuf.ProtoReader.EndSubItem(token, source);
-				        target.Add(dropInfo);
+				        list.Add(dropInfo);
 				    } while (source.TryReadFieldHeader(repeatedField));
 				}
 				continue;
@@ -725,10 +665,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.result = value;
-				}
+				instance.result = source.ReadInt32();
 				continue;
 			case 2:
 				if (instance == null)
@@ -737,10 +674,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    long value = source.ReadInt64();
-				    instance.serverTime = value;
-				}
+				instance.serverTime = source.ReadInt64();
 				continue;
 			case 3:
 				if (instance == null)
@@ -749,10 +683,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.floorId = value;
-				}
+				instance.floorId = source.ReadInt32();
 				continue;
 			}
 			if (instance == null)
@@ -822,10 +753,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.result = value;
-				}
+				instance.result = source.ReadInt32();
 				continue;
 			case 2:
 				if (instance == null)
@@ -834,10 +762,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    long value = source.ReadInt64();
-				    instance.serverTime = value;
-				}
+				instance.serverTime = source.ReadInt64();
 				continue;
 			case 3:
 				if (instance == null)
@@ -846,10 +771,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.sceneLinkId = value;
-				}
+				instance.sceneLinkId = source.ReadInt32();
 				continue;
 			case 4:
 				if (instance == null)
@@ -865,10 +787,9 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 				    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 				    InnerMessage.BattleSceneConfig read = Read(existing, source);
 				    ProtoBuf.ProtoReader.EndSubItem(token, source);
-				    InnerMessage.BattleSceneConfig battleSceneConfig = read;
-				    if (battleSceneConfig != null)
+				    if (read != null)
 				    {
-				        instance.battleSceneConfig = battleSceneConfig;
+				        instance.battleSceneConfig = read;
 				    }
 				}
 				continue;
@@ -934,10 +855,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.achievementId = value;
-				}
+				instance.achievementId = source.ReadInt32();
 				continue;
 			case 2:
 				if (instance == null)
@@ -946,10 +864,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.result = value;
-				}
+				instance.result = source.ReadInt32();
 				continue;
 			case 3:
 				if (instance == null)
@@ -958,10 +873,7 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				{
-				    int value = source.ReadInt32();
-				    instance.errorCode = value;
-				}
+				instance.errorCode = source.ReadInt32();
 				continue;
 			}
 			if (instance == null)

@@ -82,8 +82,7 @@ public sealed partial class protoMsgSerializer:TypeModel
               ProtoReader.NoteObject(o, reader);
               instance = o;
             }
-            int num = reader.ReadInt32();
-            instance.type = num;
+            instance.type = reader.ReadInt32();
           }
         }
         else
@@ -94,8 +93,7 @@ public sealed partial class protoMsgSerializer:TypeModel
             ProtoReader.NoteObject(o, reader);
             instance = o;
           }
-          long num = reader.ReadInt64();
-          instance.playerId = num;
+          instance.playerId = reader.ReadInt64();
         }
       }
       else
@@ -106,8 +104,7 @@ public sealed partial class protoMsgSerializer:TypeModel
           ProtoReader.NoteObject(o, reader);
           instance = o;
         }
-        int num = reader.ReadInt32();
-        instance.result = num;
+        instance.result = reader.ReadInt32();
       }
     }
     // An empty message has no fields, so the loop never runs; a fresh instance is returned so the
@@ -178,8 +175,7 @@ public sealed partial class protoMsgSerializer:TypeModel
               ProtoReader.NoteObject(o, reader);
               instance = o;
             }
-            bool flag = reader.ReadBoolean();
-            instance.result = flag;
+            instance.result = reader.ReadBoolean();
           }
         }
         else
@@ -204,8 +200,7 @@ public sealed partial class protoMsgSerializer:TypeModel
           ProtoReader.NoteObject(o, reader);
           instance = o;
         }
-        long num = reader.ReadInt64();
-        instance.playerId = num;
+        instance.playerId = reader.ReadInt64();
       }
     }
     if (instance == null)
@@ -256,8 +251,7 @@ public sealed partial class protoMsgSerializer:TypeModel
           ProtoReader.NoteObject(o, reader);
           instance = o;
         }
-        long num = reader.ReadInt64();
-        instance.playerId = num;
+        instance.playerId = reader.ReadInt64();
       }
     }
     if (instance == null)
@@ -308,8 +302,7 @@ public sealed partial class protoMsgSerializer:TypeModel
           ProtoReader.NoteObject(o, reader);
           instance = o;
         }
-        int num = reader.ReadInt32();
-        instance.type = num;
+        instance.type = reader.ReadInt32();
       }
     }
     if (instance == null)
@@ -381,8 +374,7 @@ public sealed partial class protoMsgSerializer:TypeModel
               ProtoReader.NoteObject(o, reader);
               instance = o;
             }
-            int num = reader.ReadInt32();
-            instance.battleNum = num;
+            instance.battleNum = reader.ReadInt32();
           }
         }
         else
@@ -393,8 +385,7 @@ public sealed partial class protoMsgSerializer:TypeModel
             ProtoReader.NoteObject(o, reader);
             instance = o;
           }
-          int num = reader.ReadInt32();
-          instance.chickenNum = num;
+          instance.chickenNum = reader.ReadInt32();
         }
       }
       else
@@ -412,12 +403,11 @@ public sealed partial class protoMsgSerializer:TypeModel
         // The token from StartSubItem marks where the length-prefixed FriendInfo ends; EndSubItem
         // checks that the nested Read consumed exactly that many bytes.
         SubItemToken token = ProtoReader.StartSubItem(reader);
-        InnerMessage.FriendInfo other = protoMsgSerializer.Read(friendInfo, reader);
+        InnerMessage.FriendInfo read = protoMsgSerializer.Read(friendInfo, reader);
         ProtoReader.EndSubItem(token, reader);
-        InnerMessage.FriendInfo friendInfo1 = other;
         // A null result leaves any earlier friendInfo in place rather than clearing it.
-        if (friendInfo1 != null)
-          instance.friendInfo = friendInfo1;
+        if (read != null)
+          instance.friendInfo = read;
       }
     }
     if (instance == null)
@@ -487,13 +477,12 @@ public sealed partial class protoMsgSerializer:TypeModel
         // and three through this one.
         do
         {
-          List<InnerMessage.FriendInfo> list = friendsInfo;
           SubItemToken token = ProtoReader.StartSubItem(reader);
           // Each item starts from null, so every element is a new FriendInfo and no earlier
           // element is merged into.
           InnerMessage.FriendInfo data = protoMsgSerializer.Read((InnerMessage.FriendInfo) null, reader);
           ProtoReader.EndSubItem(token, reader);
-          list.Add(data);
+          friendsInfo.Add(data);
         }
         while (reader.TryReadFieldHeader(num));
       }
@@ -572,8 +561,7 @@ public sealed partial class protoMsgSerializer:TypeModel
                 ProtoReader.NoteObject(o, reader);
                 instance = o;
               }
-              int num = reader.ReadInt32();
-              instance.type = num;
+              instance.type = reader.ReadInt32();
             }
           }
           else
@@ -584,8 +572,7 @@ public sealed partial class protoMsgSerializer:TypeModel
               ProtoReader.NoteObject(o, reader);
               instance = o;
             }
-            int num = reader.ReadInt32();
-            instance.time = num;
+            instance.time = reader.ReadInt32();
           }
         }
         else
@@ -609,8 +596,7 @@ public sealed partial class protoMsgSerializer:TypeModel
           ProtoReader.NoteObject(o, reader);
           instance = o;
         }
-        long num = reader.ReadInt64();
-        instance.playerId = num;
+        instance.playerId = reader.ReadInt64();
       }
     }
     if (instance == null)
@@ -696,11 +682,10 @@ public sealed partial class protoMsgSerializer:TypeModel
             // Consecutive field 3 headers are read here in the same way as the member list above.
             do
             {
-              List<InnerMessage.PlayerModelInfo> list = playerModelInfo;
               SubItemToken token = ProtoReader.StartSubItem(reader);
               InnerMessage.PlayerModelInfo data = protoMsgSerializer.Read((InnerMessage.PlayerModelInfo) null, reader);
               ProtoReader.EndSubItem(token, reader);
-              list.Add(data);
+              playerModelInfo.Add(data);
             }
             while (reader.TryReadFieldHeader(num));
           }
@@ -721,11 +706,10 @@ public sealed partial class protoMsgSerializer:TypeModel
           // other field starts a new run through the outer loop.
           do
           {
-            List<InnerMessage.FriendInfo> list = memberInfo;
             SubItemToken token = ProtoReader.StartSubItem(reader);
             InnerMessage.FriendInfo data = protoMsgSerializer.Read((InnerMessage.FriendInfo) null, reader);
             ProtoReader.EndSubItem(token, reader);
-            list.Add(data);
+            memberInfo.Add(data);
           }
           while (reader.TryReadFieldHeader(num));
         }
@@ -738,8 +722,7 @@ public sealed partial class protoMsgSerializer:TypeModel
           ProtoReader.NoteObject(o, reader);
           instance = o;
         }
-        int num = reader.ReadInt32();
-        instance.type = num;
+        instance.type = reader.ReadInt32();
       }
     }
     if (instance == null)
@@ -789,8 +772,7 @@ public sealed partial class protoMsgSerializer:TypeModel
           ProtoReader.NoteObject(o, reader);
           instance = o;
         }
-        long num = reader.ReadInt64();
-        instance.playerId = num;
+        instance.playerId = reader.ReadInt64();
       }
     }
     if (instance == null)
@@ -845,8 +827,7 @@ public sealed partial class protoMsgSerializer:TypeModel
           ProtoReader.NoteObject(o, reader);
           instance = o;
         }
-        long num = reader.ReadInt64();
-        instance.playerId = num;
+        instance.playerId = reader.ReadInt64();
       }
     }
     if (instance == null)
@@ -905,8 +886,7 @@ public sealed partial class protoMsgSerializer:TypeModel
             ProtoReader.NoteObject(o, reader);
             instance = o;
           }
-          int num = reader.ReadInt32();
-          instance.type = num;
+          instance.type = reader.ReadInt32();
         }
       }
       else
@@ -917,8 +897,7 @@ public sealed partial class protoMsgSerializer:TypeModel
           ProtoReader.NoteObject(o, reader);
           instance = o;
         }
-        long num = reader.ReadInt64();
-        instance.playerId = num;
+        instance.playerId = reader.ReadInt64();
       }
     }
     if (instance == null)
