@@ -15,26 +15,26 @@ public sealed partial class protoMsgSerializer:TypeModel
     // it is rejected rather than written partly.
     if (inst.GetType() != typeof(MultiplayerMessage.GCMultiBattleReadyResult))
       TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCMultiBattleReadyResult), inst.GetType());
-    int num1 = inst.result;
+    int result = inst.result;
     // Zero is the default and is not written; the reader leaves result at its default when field 1
     // is absent, so the value still round-trips.
-    if (num1 != 0)
+    if (result != 0)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num1, writer);
+      ProtoWriter.WriteInt32(result, writer);
     }
-    long num2 = inst.playerId;
+    long playerId = inst.playerId;
     // A playerId of 0 is left out, and a reader with no field 2 keeps playerId at 0.
-    if (num2 != 0)
+    if (playerId != 0)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(num2, writer);
+      ProtoWriter.WriteInt64(playerId, writer);
     }
-    int num3 = inst.type;
-    if (num3 != 0)
+    int type = inst.type;
+    if (type != 0)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num3, writer);
+      ProtoWriter.WriteInt32(type, writer);
     }
     // Unknown fields kept from an earlier read go after the known ones, so one message read and
     // written again keeps data this code does not model.
@@ -186,10 +186,10 @@ public sealed partial class protoMsgSerializer:TypeModel
             ProtoReader.NoteObject(o, reader);
             instance = o;
           }
-          string str = reader.ReadString();
+          string playerName = reader.ReadString();
           // The null check keeps an existing name when the reader returns no string.
-          if (str != null)
-            instance.playerName = str;
+          if (playerName != null)
+            instance.playerName = playerName;
         }
       }
       else
@@ -267,12 +267,12 @@ public sealed partial class protoMsgSerializer:TypeModel
   {
     if (inst.GetType() != typeof(MultiplayerMessage.GCPushChangeTeamType))
       TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerMessage.GCPushChangeTeamType), inst.GetType());
-    int num = inst.type;
+    int type = inst.type;
     // A type of 0 is left out and reads back as 0.
-    if (num != 0)
+    if (type != 0)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num, writer);
+      ProtoWriter.WriteInt32(type, writer);
     }
     ProtoWriter.AppendExtensionData(inst, writer);
   }
@@ -470,7 +470,7 @@ public sealed partial class protoMsgSerializer:TypeModel
         // When the instance has no list yet, items are collected into a new local list.
         if (friendsInfo == null)
           friendsInfo = new List<InnerMessage.FriendInfo>();
-        int num = reader.FieldNumber;
+        int repeatedField = reader.FieldNumber;
         // Repeated field 1 arrives as one length-prefixed FriendInfo per header. This loop reads
         // the first item, whose header was already consumed, then keeps going while the next
         // header has the same number. Three friends in a row take one pass through the outer loop
@@ -484,7 +484,7 @@ public sealed partial class protoMsgSerializer:TypeModel
           ProtoReader.EndSubItem(token, reader);
           friendsInfo.Add(data);
         }
-        while (reader.TryReadFieldHeader(num));
+        while (reader.TryReadFieldHeader(repeatedField));
       }
     }
     if (instance == null)
@@ -519,13 +519,13 @@ public sealed partial class protoMsgSerializer:TypeModel
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(time, writer);
     }
-    int num = inst.type;
+    int type = inst.type;
     // Type goes in field 4 here, while other messages put their type in field 1, 2 or 3, so the
     // numbers must match each message's own layout.
-    if (num != 0)
+    if (type != 0)
     {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num, writer);
+      ProtoWriter.WriteInt32(type, writer);
     }
     ProtoWriter.AppendExtensionData(inst, writer);
   }
@@ -583,9 +583,9 @@ public sealed partial class protoMsgSerializer:TypeModel
             ProtoReader.NoteObject(o, reader);
             instance = o;
           }
-          string str = reader.ReadString();
-          if (str != null)
-            instance.playerName = str;
+          string playerName = reader.ReadString();
+          if (playerName != null)
+            instance.playerName = playerName;
         }
       }
       else
@@ -678,7 +678,7 @@ public sealed partial class protoMsgSerializer:TypeModel
             List<InnerMessage.PlayerModelInfo> playerModelInfo = instance.playerModelInfo;
             if (playerModelInfo == null)
               playerModelInfo = new List<InnerMessage.PlayerModelInfo>();
-            int num = reader.FieldNumber;
+            int repeatedField = reader.FieldNumber;
             // Consecutive field 3 headers are read here in the same way as the member list above.
             do
             {
@@ -687,7 +687,7 @@ public sealed partial class protoMsgSerializer:TypeModel
               ProtoReader.EndSubItem(token, reader);
               playerModelInfo.Add(data);
             }
-            while (reader.TryReadFieldHeader(num));
+            while (reader.TryReadFieldHeader(repeatedField));
           }
         }
         else
@@ -701,7 +701,7 @@ public sealed partial class protoMsgSerializer:TypeModel
           List<InnerMessage.FriendInfo> memberInfo = instance.memberInfo;
           if (memberInfo == null)
             memberInfo = new List<InnerMessage.FriendInfo>();
-          int num = reader.FieldNumber;
+          int repeatedField = reader.FieldNumber;
           // Consecutive field 2 headers are read here as a run; a field 2 that comes after some
           // other field starts a new run through the outer loop.
           do
@@ -711,7 +711,7 @@ public sealed partial class protoMsgSerializer:TypeModel
             ProtoReader.EndSubItem(token, reader);
             memberInfo.Add(data);
           }
-          while (reader.TryReadFieldHeader(num));
+          while (reader.TryReadFieldHeader(repeatedField));
         }
       }
       else
@@ -850,11 +850,11 @@ public sealed partial class protoMsgSerializer:TypeModel
       ProtoWriter.WriteInt64(playerId, writer);
     }
     // Type is field 2 here, after playerId in field 1.
-    int num = inst.type;
-    if (num != 0)
+    int type = inst.type;
+    if (type != 0)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num, writer);
+      ProtoWriter.WriteInt32(type, writer);
     }
     ProtoWriter.AppendExtensionData(inst, writer);
   }
